@@ -1,0 +1,35 @@
+namespace Sage.DALRONO.Line50.BusinessObjects
+{
+    using System;
+    using System.Collections;
+
+    /// <summary>
+    /// <para>Description: Enumerates a subset of the object types in a telbeRen.Net.BCountryOrderedFilteredList</para>
+    /// </summary>
+    [IgnoreCoverage]
+    public partial class BCountryEnumerator : IEnumerator, IDisposable
+    {
+        /// <summary>
+        /// Native enumerator owned by this wrapper.
+        /// </summary>
+        private unsafe BlockOwnerW* m_pEnumerator;
+
+        /// <summary>
+        /// <para>Description: This method is responsible to release the memory after it is being used.</para>
+        /// </summary>
+        public void Dispose()
+        {
+            // The disposing path.
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// Finalization is suppressed first, so the native enumerator is released once.
+        /// </summary>
+        public void ReleaseCountryEnumeratorNative()
+        {
+            GC.SuppressFinalize(this);
+            Dispose(false);
+        }
+    }
+}

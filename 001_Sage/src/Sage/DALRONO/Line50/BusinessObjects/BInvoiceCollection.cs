@@ -1,0 +1,28 @@
+namespace Sage.DALRONO.Line50.BusinessObjects
+{
+    using System;
+    using System.Collections;
+
+    /// <summary>
+    /// <para>Description: An ordered read-only persistent object collection.</para>
+    /// </summary>
+    [IgnoreCoverage]
+    public class BInvoiceCollection : BInvoiceOrderedFilteredList, IEnumerable, IDisposable
+    {
+        /// <summary>
+        /// <para>Description: Constructor</para>
+        /// </summary>
+        public unsafe BInvoiceCollection(ResultValueAH* pSeq) : base(pSeq)
+        {
+        }
+
+        /// <summary>
+        /// Finalization is suppressed, then the inherited non-disposing release runs.
+        /// </summary>
+        public void ReleaseInvoiceCollectionNative()
+        {
+            GC.SuppressFinalize(this);
+            Dispose(false);
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Sage.DALRONO.Line50.BusinessObjects
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// <para>Description: This class encapsulates an invoice item, which is each line on the body of the invoice.</para>
+    /// </summary>
+    [IgnoreCoverage]
+    public partial class BInvoiceItem : BusObjBase, IPersistentObject, IDisposable
+    {
+        /// <summary>
+        /// Native invoice line record read by UnmanagedObject.
+        /// </summary>
+        private unsafe global::Sage.DALRONO.Line50.BusinessObjects.CBInvoiceItem* m_pBusObj;
+
+        /// <summary>
+        /// <para>Description: This method is responsible to release the memory after it is being used.</para>
+        /// </summary>
+        public void Dispose()
+        {
+            // The disposing path for managed and native state.
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// <para>Description: Overloaded operator returning true if the two references do not point to the same invoice item object, false if they do.</para>
+        /// </summary>
+        /// <param name="pFirst">See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></param>
+        /// <param name="pSecond">See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></param>
+        /// <returns>See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></returns>
+        [return: MarshalAs(UnmanagedType.U1)] 
+        public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pSecond)
+        {
+            // Decides on managed references only, so two wrappers of the same line still count as
+            // different.
+            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+        }
+
+        /// <summary>
+        /// <para>Description: Gets the unmanaged object encapsulated by this object. This is used internally, and is not intended for general use.</para>
+        /// </summary>
+        internal unsafe global::Sage.DALRONO.Line50.BusinessObjects.CBInvoiceItem* UnmanagedObject
+        {
+            // Returns the raw pointer without passing ownership.
+            get { return m_pBusObj; }
+        }
+
+        /// <summary>
+        /// Suppresses finalization so the native line is freed only once.
+        /// </summary>
+        public void ReleaseInvoiceItemNative()
+        {
+            GC.SuppressFinalize(this);
+            Dispose(false);
+        }
+    }
+}

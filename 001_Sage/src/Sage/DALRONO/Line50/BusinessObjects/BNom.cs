@@ -1,0 +1,97 @@
+namespace Sage.DALRONO.Line50.BusinessObjects
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// <para>Description: Encapsulates the nominal account object.</para>
+    /// </summary>
+    [IgnoreCoverage]
+    public partial class BNom : BusObjBase, IPersistentObject, IDisposable
+    {
+        /// <summary>
+        /// Native nominal account record read by equality and UnmanagedObject.
+        /// </summary>
+        private unsafe Nominal* m_pBusObj;
+
+        /// <summary>
+        /// <para>Description: This method is responsible to release the memory after it is being used.</para>
+        /// </summary>
+        public void Dispose()
+        {
+            // The disposing path for managed and native state.
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// <para>Description: Overloaded operator returning true if both objects represent the same nominal account, false if not.</para>
+        /// </summary>
+        /// <param name="pFirst">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
+        /// <param name="pSecond">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
+        /// <returns>See <LINK telbeRen.Net.BNom>BNom</LINK></returns>
+        [return: MarshalAs(UnmanagedType.U1)] 
+        public unsafe static bool operator==(global::Sage.DALRONO.Line50.BusinessObjects.BNom pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BNom pSecond)
+        {
+            // The same reference, or both null, counts as equal.
+            if ((object) pFirst == (object) pSecond)
+            {
+                return true;
+            }
+
+            // A single null operand ends at false.
+            if ((object) pFirst != null && (object) pSecond != null)
+            {
+                Nominal* pFirstHandle = pFirst.m_pBusObj;
+                Nominal* pSecondHandle = pSecond.m_pBusObj;
+                // The same native pointer is the same account. Two null handles also compare
+                // equal.
+                if ((global::System.IntPtr) pFirstHandle == (global::System.IntPtr) pSecondHandle)
+                {
+                    return true;
+                }
+
+                // The native comparison needs both handles set. One null handle gives false.
+                if (pFirstHandle != null && pSecondHandle != null)
+                {
+                    // The handles are compared as the base persistent object type.
+                    return global::Sage.DALRONO.Line50.BusinessObjects.Module1.ArePersistentObjectsEqual(
+                        (global::Sage.DALRONO.Line50.BusinessObjects.CDPersistentObject*) pFirstHandle,
+                        (global::Sage.DALRONO.Line50.BusinessObjects.CDPersistentObject*) pSecondHandle);
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// <para>Description: Overloaded operator returning true if the two references do not point to the same object, false if they do.</para>
+        /// </summary>
+        /// <param name="pFirst">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
+        /// <param name="pSecond">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
+        /// <returns>See <LINK telbeRen.Net.BNom>BNom</LINK></returns>
+        [return: MarshalAs(UnmanagedType.U1)] 
+        public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BNom pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BNom pSecond)
+        {
+            // Decides on managed references only. The native handles are not read.
+            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+        }
+
+        /// <summary>
+        /// <para>Description: Gets the unmanaged object encapsulated by this object. This is used internally, and is not intended for general use.</para>
+        /// </summary>
+        internal unsafe Nominal* UnmanagedObject
+        {
+            // Returns the raw pointer without passing ownership.
+            get { return m_pBusObj; }
+        }
+
+        /// <summary>
+        /// Suppresses finalization so the native account is freed only once.
+        /// </summary>
+        public void ReleaseNomNative()
+        {
+            GC.SuppressFinalize(this);
+            Dispose(false);
+        }
+    }
+}
