@@ -24,6 +24,35 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
+        /// <para>Description: Overloaded operator returning true if both objects represent the same invoice item, false if not.</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)] 
+        public unsafe static bool operator==(global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pSecond)
+        {
+            if ((object) pFirst == (object) pSecond)
+            {
+                return true;
+            }
+
+            if ((object) pFirst != null && (object) pSecond != null)
+            {
+                global::Sage.DALRONO.Line50.BusinessObjects.CBInvoiceItem* pFirstHandle = pFirst.m_pBusObj;
+                global::Sage.DALRONO.Line50.BusinessObjects.CBInvoiceItem* pSecondHandle = pSecond.m_pBusObj;
+                if ((global::System.IntPtr) pFirstHandle == (global::System.IntPtr) pSecondHandle)
+                {
+                    return true;
+                }
+
+                if (pFirstHandle != null && pSecondHandle != null)
+                {
+                    return global::Sage.DALRONO.Line50.BusinessObjects.Module1.PersistentObjectsEqual((CDPersistentObject*) pFirstHandle, (CDPersistentObject*) pSecondHandle);
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
         /// <para>Description: Overloaded operator returning true if the two references do not point to the same invoice item object, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></param>

@@ -20,6 +20,30 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		/// Compares references only, so two wrappers over the same native record still count as
 		/// unequal here.
 		/// </summary>
+		public static bool operator ==(BPurchaseOrderRecurItem pFirst, BPurchaseOrderRecurItem pSecond)
+		{
+			unsafe
+			{
+				if ((object)pFirst == (object)pSecond)
+				{
+					return true;
+				}
+				if ((object)pFirst != null && (object)pSecond != null)
+				{
+					CBPurchaseOrderRecurItem* ptr = pFirst.m_pBusObj;
+					CBPurchaseOrderRecurItem* otherPtr = pSecond.m_pBusObj;
+					if (ptr == otherPtr)
+					{
+						return true;
+					}
+					if (ptr != null && otherPtr != null)
+					{
+						return NativeMethods.ArePersistentObjectsEqual((CDPersistentObject*)(ptr), (CDPersistentObject*)(otherPtr));
+					}
+				}
+				return false;
+			}
+		}
 		public static bool operator !=(BPurchaseOrderRecurItem pFirst, BPurchaseOrderRecurItem pSecond)
 		{
 			return (object)pFirst != (object)pSecond;

@@ -17,6 +17,45 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		#region Operators
 
 		/// <summary>
+		///  Returns true if pFirst and pSecond stand for the same line record.
+		///  Null-safe, like operator !=.
+		/// </summary>
+		public static bool operator == (BSalesOrderItem pFirst, BSalesOrderItem pSecond)
+		{
+			if (Object.ReferenceEquals (pFirst, pSecond))
+			{
+				return true;
+			}
+
+			if ((object) pFirst == null || (object) pSecond == null)
+			{
+				return false;
+			}
+			else
+			{
+				unsafe
+				{
+					CBSalesOrderItem*	pFirstObject = pFirst.m_pBusObj;
+					CBSalesOrderItem*	pSecondObject = pSecond.m_pBusObj;
+
+					if (pFirstObject == pSecondObject)
+					{
+						return true;
+					}
+
+					if (pFirstObject != null && pSecondObject != null)
+					{
+						return CDPersistentObject.Equals ((CDPersistentObject*) pFirstObject, (CDPersistentObject*) pSecondObject);
+					}
+					else
+					{
+						return false;
+					}
+				}
+			}
+		}
+
+		/// <summary>
 		///  Returns true if pFirst does not reference the same object than
 		///  pSecond and false if pFirst references pSecond. Finally, this
 		///  operator is null-safe, i.e. it accepts null values for pFirst

@@ -15,6 +15,30 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		{
 			Dispose(true);
 		}
+		public static bool operator ==(BSalesOrderRecurItem pFirst, BSalesOrderRecurItem pSecond)
+		{
+			unsafe
+			{
+				if ((object)pFirst == (object)pSecond)
+				{
+					return true;
+				}
+				if ((object)pFirst != null && (object)pSecond != null)
+				{
+					CBSalesOrderRecurItem* ptr = pFirst.m_pBusObj;
+					CBSalesOrderRecurItem* otherPtr = pSecond.m_pBusObj;
+					if (ptr == otherPtr)
+					{
+						return true;
+					}
+					if (ptr != null && otherPtr != null)
+					{
+						return NativeMethods.ArePersistentObjectsEqual((CDPersistentObject*)(ptr), (CDPersistentObject*)(otherPtr));
+					}
+				}
+				return false;
+			}
+		}
 		/// <summary>
 		/// Reference comparison only; separate wrappers over one native record are unequal.
 		/// </summary>

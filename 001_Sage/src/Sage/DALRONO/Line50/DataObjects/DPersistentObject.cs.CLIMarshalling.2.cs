@@ -1,4 +1,5 @@
 using System;
+using Sage.DALRONO.Line50.BusinessObjects;
 
 namespace Sage.DALRONO.Line50.DataObjects
 {

@@ -165,7 +165,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects {
 	///object (i.e. CBAccess). To minimize the amount of wrapping code that has to be written 
 	///the managed business object uses the native dalralix language independent 
 	///properties and methods whenever possible.</summary>
-	public class BusObjBase {
+	public partial class BusObjBase {
 
 		/// <summary>
 		/// Shared by every business object derived from this class. The context is stored as given
