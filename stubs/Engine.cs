@@ -97,6 +97,19 @@ namespace Sage.SDF.Interop
             }
             Company company = new Company(file);
             company.Data.ReadXml(file, XmlReadMode.IgnoreSchema);
+            foreach (DataTable table in company.Data.Tables)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    foreach (DataColumn column in table.Columns)
+                    {
+                        if (row.IsNull(column))
+                        {
+                            row[column] = column.DefaultValue;
+                        }
+                    }
+                }
+            }
             company.Data.AcceptChanges();
             return company;
         }

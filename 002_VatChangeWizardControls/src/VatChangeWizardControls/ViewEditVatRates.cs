@@ -38,6 +38,9 @@ namespace VatChangeWizardControls
             TaxGrid.Columns[(int)Columns.Rate].DefaultCellStyle.Format = "F01";
 
             TaxGrid.Columns[(int)Columns.NewRate].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            // Mono does not raise CurrentCellDirtyStateChanged when a check box is ticked, so the
+            // click itself commits the tick too.
+            TaxGrid.CellContentClick += TaxGrid_CurrentCellDirtyStateChanged;
             TaxGrid.Columns[(int)Columns.Rate].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
@@ -279,7 +282,10 @@ namespace VatChangeWizardControls
                 double num;
                 if (double.TryParse(txt, out num))
                 {
-                    TaxGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = num.ToString("0.00");
+                    // Mono raises this event again even when the value set is the one already
+                    // held, so the value is set only when it changes.
+                    if (txt != num.ToString("0.00"))
+                        TaxGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = num.ToString("0.00");
                 }
                 else
                 {

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+
 namespace VatChangeWizard.MemorisedItems
 {
     /// <summary>
@@ -73,5 +76,78 @@ namespace VatChangeWizard.MemorisedItems
         ProjectDebitParent = 4615, // project debits parent
         ProjectDebit = 4616        // project debits 
 
+    }
+}
+
+namespace VatChangeWizard.MemorisedItems
+{
+    /// <summary>
+    /// One line of a memorised batch file, in the layout of its format. A line is a fixed number
+    /// of bytes that holds its net amount (double), its tax code number (Int32) and its tax amount
+    /// (double) at the offsets below; every other byte is kept as read and written back unchanged,
+    /// so a rewrite in place leaves later lines where they were. Stock takes, stock returns and
+    /// project credits and debits carry no tax: their TNumber is -1, which matches no tax code.
+    /// </summary>
+    public class MemorisedItem
+    {
+        //                                    length, net, tax code, tax
+        private static readonly int[] StockTakeLayout = { 64, 40, -1, -1 };
+        private static readonly int[] StockReturnLayout = { 64, 40, -1, -1 };
+        private static readonly int[] BankLayout = { 96, 56, 64, 68 };
+        private static readonly int[] ProjectLayout = { 96, 56, -1, -1 };
+        private static readonly int[] InvoiceLayout = { 128, 80, 88, 92 };
+
+        private readonly int[] _layout;
+        private byte[] _line;
+
+        public MemorisedItem(MemorisedItemFormat format)
+        {
+            switch (format)
+            {
+                case MemorisedItemFormat.StockTake: _layout = StockTakeLayout; break;
+                case MemorisedItemFormat.StockReturn: _layout = StockReturnLayout; break;
+                case MemorisedItemFormat.BankPaymentOrReceipt: _layout = BankLayout; break;
+                case MemorisedItemFormat.ProjectCreditOrDebit: _layout = ProjectLayout; break;
+                default: _layout = InvoiceLayout; break;
+            }
+        }
+
+        public void ReadItem(BinaryReader reader)
+        {
+            _line = reader.ReadBytes(_layout[0]);
+            if (_line.Length < _layout[0])
+            {
+                throw new EndOfStreamException();
+            }
+        }
+
+        public void WriteItem(BinaryWriter writer)
+        {
+            writer.Write(_line);
+        }
+
+        public double Net
+        {
+            get { return BitConverter.ToDouble(_line, _layout[1]); }
+        }
+
+        public int TNumber
+        {
+            get { return _layout[2] < 0 ? -1 : BitConverter.ToInt32(_line, _layout[2]); }
+        }
+
+        public double Tax
+        {
+            get { return _layout[3] < 0 ? 0.0 : BitConverter.ToDouble(_line, _layout[3]); }
+        }
+
+        /// <summary>Sets the tax to the net at the given rate (net x rate / 100).</summary>
+        public void UpdateTaxValue(double rate)
+        {
+            if (_layout[3] >= 0)
+            {
+                BitConverter.GetBytes(Net * rate / 100).CopyTo(_line, _layout[3]);
+            }
+        }
     }
 }
