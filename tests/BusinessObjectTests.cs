@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Sage.DALRONO.Line50.BusinessObjects;
 using Sage.DALRONO.Line50.DataObjects;
 using Xunit;
@@ -63,6 +64,49 @@ namespace Tests
             Assert.Same(field, filter.Field);
             Assert.Equal(DFilter.EComparisonType.GreaterEqual, filter.Comparison);
             Assert.Same(value, filter.Value);
+        }
+
+        [Fact]
+        public void DifferentTaxCodesCompareUnequal()
+        {
+            BContext context = LogOn(Companies.TaxCodes);
+            BTax[] codes = context.GetTaxCollection().Cast<BTax>().ToArray();
+            Assert.False(codes[0] == codes[1]);
+            Assert.True(codes[1] == (BTax)context.GetTaxCollection()[1]);
+        }
+
+        [Fact]
+        public void RecalculateTotalsTheLinesAtTheirRatesAndTheExchangeRate()
+        {
+            BContext context = LogOn(UpdateTests.Documents + UpdateTests.Lines);
+            BInvoice invoice = (BInvoice)context.GetInvoiceCollection()[1];
+            ((BInvoiceItem)invoice.InvoiceItems[0]).TaxRate = 20;
+            invoice.Recalculate();
+            Assert.Equal(100.0, invoice.TotNet);
+            Assert.Equal(20.0, invoice.TotTax);
+            Assert.Equal(10.0, invoice.BaseTotTax);
+        }
+
+        [Fact]
+        public void UpdateTaxStoresTheCarriageAndReturnsTheBaseTaxWithoutIt()
+        {
+            BContext context = LogOn(UpdateTests.Documents + UpdateTests.Lines);
+            BPurchaseOrderRecur template = (BPurchaseOrderRecur)context.GetPurchaseOrderRecurCollection()[0];
+            template.GetInvoiceItem(template.GetInvoice().First).TaxRate = 20;
+            Assert.Equal(8.0, template.UpdateTax(2, 2));
+            Assert.Equal(2.0, template.GetInvoice().CarrTax);
+            Assert.Equal(8.0, template.GetInvoice().TotTax);
+        }
+
+        [Fact]
+        public void RecordInUseIsSavedOnlyPastLockValidation()
+        {
+            BContext context = LogOn(UpdateTests.Documents);
+            BRecurringEntry entry = (BRecurringEntry)context.GetRecurringEntryCollection()[0];
+            entry.Tax = 1;
+            Assert.False(entry.Save());
+            context.BypassLockValidation();
+            Assert.True(entry.Save());
         }
     }
 }
