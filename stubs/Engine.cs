@@ -49,7 +49,7 @@ namespace Sage.SDF.Interop
     /// <summary>One company's data file: loaded at logon, written on each save.</summary>
     public sealed class Company
     {
-        public const string FileName = "company.xml";
+        private const string FileName = "company.xml";
 
         public readonly DataSet Data = new DataSet("Company");
         private readonly string m_sFile;

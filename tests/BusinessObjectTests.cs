@@ -64,6 +64,8 @@ namespace Tests
             Assert.Same(field, filter.Field);
             Assert.Equal(DFilter.EComparisonType.GreaterEqual, filter.Comparison);
             Assert.Same(value, filter.Value);
+            field.Dispose();
+            field.Dispose();
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Sage.DALRONO.Line50.BusinessObjects;
@@ -82,32 +83,19 @@ namespace Tests
             }
         }
 
-        private class CsvOfRates : ViewEditVatRates
-        {
-            public string Csv()
-            {
-                return GenerateCSV(Grid());
-            }
-        }
-
         [Fact]
-        public void CsvHasTheHeadersYesNoTicksAndQuotedCommas()
+        public void ExcelWritesTheGridAsCsvWithYesNoTicksAndQuotedCommas()
         {
-            BContext context;
-            Program.LogOn(new[] { Companies.Make(Companies.TaxCodes), "MANAGER", "letmein" }, out context);
-            CsvOfRates page = new CsvOfRates { Context = context };
-            page.CancelStatusChanged += delegate { };
-            page.PrevStatusChanged += delegate { };
-            page.NextStatusChanged += delegate { };
-            page.FinishStatusChanged += delegate { };
-            page.ShowPrint += delegate { };
-            page.ShowExcel += delegate { };
-            page.InitialiseNext(new Dictionary<string, object>());
-            ((DataGridView)page.Controls.Find("TaxGrid", true)[0]).Rows[1].Cells[4].Value = true;
-
-            string file = page.Csv();
-            string[] lines = System.IO.File.ReadAllLines(file);
-            System.IO.File.Delete(file);
+            using (WizardForm form = Wizard.Start(Companies.Make(Companies.TaxCodes)))
+            {
+                Wizard.PassLicence(form);
+                Wizard.Tick(Wizard.Grid(form), 1);
+                Assert.True(Wizard.Button(form, "Excel").Visible);
+                form.Page.OnExcel();
+            }
+            FileInfo csv = new DirectoryInfo(".").GetFiles("VatChangeResults_*.csv").OrderBy(file => file.LastWriteTime).Last();
+            string[] lines = File.ReadAllLines(csv.FullName);
+            csv.Delete();
             Assert.Equal("Tax Code,Description,Old Rate,New Rate,Update,", lines[0]);
             Assert.Equal("T0,\"Zero, exempt\",0.00,0.00,No,", lines[1]);
             Assert.Equal("T1,Standard,17.50,17.50,Yes,", lines[2]);

@@ -174,7 +174,19 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 
 namespace Sage.DALRONO.Line50.DataObjects
 {
-    public partial class DFieldMetaData : BusinessObjects.NativeObject { }
+    public partial class DFieldMetaData : BusinessObjects.NativeObject
+    {
+        /// <summary>Frees the native block that the constructor allocated, and the field handle it keeps.</summary>
+        protected override unsafe void Dispose(bool disposing)
+        {
+            if (m_pMetaData != null)
+            {
+                SDF.Interop.Engine.Release(*(void**)m_pMetaData);
+                Module1.delete(m_pMetaData);
+                m_pMetaData = null;
+            }
+        }
+    }
     public partial class DOrder : BusinessObjects.NativeObject { }
     public partial class DPersistentObject : BusinessObjects.NativeObject { }
 }
