@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Sage.DALRONO.Line50.BusinessObjects;
+using Sage.DALRONO.Boreas.Controls;
 using VatChangeWizard;
 using VatChangeWizardControls;
 using Xunit;
@@ -106,6 +108,20 @@ namespace Tests
         {
             BContext context;
             Assert.Equal(IBContext.BContextError.NotLoggedOn, Program.LogOn(new[] { Companies.Make(""), "MANAGER", "guess" }, out context));
+        }
+
+        [Fact]
+        public void StepDisplayMarksStepsDoneCurrentAndToCome()
+        {
+            WizardProgressControl steps = new WizardProgressControl { Steps = new[] { "One", "Two", "Three" }, CurrentStep = 2, Size = new Size(181, 265) };
+            using (Bitmap picture = new Bitmap(181, 265))
+            {
+                steps.DrawToBitmap(picture, new Rectangle(0, 0, 181, 265));
+                // Steps 40 high with 13 between, centred: circles from y = 59, 112 and 165, x = 9.
+                Assert.Equal(Color.Green.ToArgb(), picture.GetPixel(17, 79).ToArgb());
+                Assert.Equal(Color.DarkOrange.ToArgb(), picture.GetPixel(17, 132).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), picture.GetPixel(17, 185).ToArgb());
+            }
         }
     }
 }
