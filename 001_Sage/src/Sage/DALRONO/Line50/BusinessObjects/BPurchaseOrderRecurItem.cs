@@ -16,10 +16,6 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		{
 			Dispose(true);
 		}
-		/// <summary>
-		/// Compares references only, so two wrappers over the same native record still count as
-		/// unequal here.
-		/// </summary>
 		public static bool operator ==(BPurchaseOrderRecurItem pFirst, BPurchaseOrderRecurItem pSecond)
 		{
 			unsafe
@@ -44,6 +40,10 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 				return false;
 			}
 		}
+		/// <summary>
+		/// Compares references only, so two wrappers over the same native record still count as
+		/// unequal here.
+		/// </summary>
 		public static bool operator !=(BPurchaseOrderRecurItem pFirst, BPurchaseOrderRecurItem pSecond)
 		{
 			return (object)pFirst != (object)pSecond;
