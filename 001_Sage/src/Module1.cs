@@ -58,7 +58,7 @@ internal partial class Module1
     }
     /// <summary>
     /// An unallocated vector (null at offset 4) counts as 0. Otherwise the count is the byte span
-    /// from offset 4 to offset 12 divided by four bytes per handle, so a 40-byte span gives 10.
+    /// from offset 4 to offset 8 divided by four bytes per handle, so a 40-byte span gives 10.
     /// </summary>
     internal static unsafe uint IntVectorSize(std.IntVector* self)
     {
@@ -70,7 +70,7 @@ internal partial class Module1
           count = 0;
         }
         else {
-          count = *(int*)((byte*)self + 12) - (int)first >> 2;
+          count = *(int*)((byte*)self + 8) - (int)first >> 2;
         }
         return (uint)count;
     }
@@ -128,7 +128,7 @@ internal partial class Module1
           count = 0;
         }
         else {
-          count = *(int*)((byte*)self + 12) - (int)first >> 2;
+          count = *(int*)((byte*)self + 8) - (int)first >> 2;
         }
         return (uint)count;
     }
