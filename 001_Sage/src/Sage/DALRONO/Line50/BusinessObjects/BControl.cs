@@ -67,7 +67,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
-        /// <para>Description: Overloaded operator returning true if the two references do not point to the same object, false if they do.</para>
+        /// <para>Description: Overloaded operator returning true if the two objects do not represent the same control table object, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BControl>BControl</LINK></param>
         /// <param name="pSecond">See <LINK telbeRen.Net.BControl>BControl</LINK></param>
@@ -75,8 +75,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         [return: MarshalAs(UnmanagedType.U1)] 
         public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BControl pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BControl pSecond)
         {
-            // Decides on managed reference identity only and does not consult the native handles.
-            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+            // The negation of the equality operator, so native record identity is honoured.
+            return !(pFirst == pSecond);
         }
 
         /// <summary>
