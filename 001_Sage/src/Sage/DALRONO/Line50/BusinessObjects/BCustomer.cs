@@ -63,7 +63,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
-        /// <para>Description: Overloaded operator returning true if the two references do not point to the same object, false if they do.</para>
+        /// <para>Description: Overloaded operator returning true if the objects do not represent the same debtor, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BCustomer>BCustomer</LINK></param>
         /// <param name="pSecond">See <LINK telbeRen.Net.BCustomer>BCustomer</LINK></param>
@@ -71,8 +71,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         [return: MarshalAs(UnmanagedType.U1)] 
         public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BCustomer pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BCustomer pSecond)
         {
-            // Decides on managed references only. The native handles are ignored.
-            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+            // The negation of the equality operator, native handles included.
+            return !(pFirst == pSecond);
         }
 
         /// <summary>
