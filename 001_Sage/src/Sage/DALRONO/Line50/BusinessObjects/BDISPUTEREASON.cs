@@ -63,7 +63,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
-        /// <para>Description: Overloaded operator returning true if the two references do not point to the same object, false if they do.</para>
+        /// <para>Description: Overloaded operator returning true if the two objects do not represent the same <LINK telbeRen.Net.BDISPUTEREASON>BDISPUTEREASON</LINK>, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BDISPUTEREASON>BDISPUTEREASON</LINK></param>
         /// <param name="pSecond">See <LINK telbeRen.Net.BDISPUTEREASON>BDISPUTEREASON</LINK></param>
@@ -71,8 +71,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         [return: MarshalAs(UnmanagedType.U1)] 
         public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BDISPUTEREASON pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BDISPUTEREASON pSecond)
         {
-            // Decides on managed references only. The native handles are not read.
-            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+            // Decides as the negation of the equality operator, including the native handle comparison.
+            return !(pFirst == pSecond);
         }
 
         /// <summary>
