@@ -64,7 +64,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
-        /// <para>Description: Overloaded operator returning true if the two references do not point to the same object, false if they do.</para>
+        /// <para>Description: Overloaded operator returning true if the two objects do not represent the same nominal account, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
         /// <param name="pSecond">See <LINK telbeRen.Net.BNom>BNom</LINK></param>
@@ -72,8 +72,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         [return: MarshalAs(UnmanagedType.U1)] 
         public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BNom pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BNom pSecond)
         {
-            // Decides on managed references only. The native handles are not read.
-            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+            // The negation of the equality operator, so both agree on identity.
+            return !(pFirst == pSecond);
         }
 
         /// <summary>
