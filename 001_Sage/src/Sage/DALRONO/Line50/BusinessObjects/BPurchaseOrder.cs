@@ -200,8 +200,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		public static bool operator != (BPurchaseOrder pFirst, BPurchaseOrder
                                         pSecond)
 		{
-			// This compares only the managed references and never reads the native records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This is the exact negation of the equality operator.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion
