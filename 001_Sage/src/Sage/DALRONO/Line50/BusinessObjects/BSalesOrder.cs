@@ -195,8 +195,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		/// </returns>
 		public static bool operator != (BSalesOrder pFirst, BSalesOrder pSecond)
 		{
-			// This compares only the managed references and never reads the native records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This negates the equality operator, so the native records are compared as well.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion
