@@ -40,6 +40,7 @@ namespace Tests
             BSetup first = new BSetup(context);
             BSetup second = new BSetup(context);
             Assert.True(first == second);
+            Assert.False(first != second);
             Assert.False(first == null);
             Assert.True(first != null);
             Assert.False((BSetup)null != null);

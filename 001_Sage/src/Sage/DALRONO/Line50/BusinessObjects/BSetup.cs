@@ -109,8 +109,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		/// </returns>
 		public static bool operator != (BSetup pFirst, BSetup pSecond)
 		{
-			// This compares only the managed references and never reads the native records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This is the negation of the equality operator, so the native records are compared too.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion
