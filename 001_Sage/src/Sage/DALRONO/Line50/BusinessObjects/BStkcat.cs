@@ -109,8 +109,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		/// </returns>
 		public static bool operator != (BStkcat pFirst, BStkcat pSecond)
 		{
-			// This compares only the managed references and never reads the native records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This is the negation of the equality operator, so both operators agree.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion
