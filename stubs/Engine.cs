@@ -142,12 +142,6 @@ namespace Sage.DALRONO.Line50.BusinessObjects
             return Engine.Target(pFirst) == Engine.Target(pSecond);
         }
 
-        /// <summary>A stock record passed as it is, as the native code's implicit upcast allows</summary>
-        public static unsafe bool Equals(CBStock* pFirst, CBStock* pSecond)
-        {
-            return Equals((CDPersistentObject*)pFirst, (CDPersistentObject*)pSecond);
-        }
-
         public static unsafe bool JSGEquals(CDPersistentObject* pFirst, CDPersistentObject* pSecond)
         {
             return Equals(pFirst, pSecond);

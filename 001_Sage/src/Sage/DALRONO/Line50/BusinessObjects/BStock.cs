@@ -72,10 +72,10 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 					// The native comparison is reached only with two non-null pointers.
 					if (pFirstObject != null && pSecondObject != null)
 					{
-						// Here the stock pointers are passed with no explicit cast to the
+						// Here the stock pointers are passed with an explicit cast to the
 						// persistent-object base.
-						return CDPersistentObject.Equals (pFirstObject,
-						                                  pSecondObject);
+						return CDPersistentObject.Equals ((CDPersistentObject*) pFirstObject,
+						                                  (CDPersistentObject*) pSecondObject);
 					}
 					else
 					{
@@ -104,8 +104,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		/// </returns>
 		public static bool operator != (BStock pFirst, BStock pSecond)
 		{
-			// This compares only the managed references and never reads the native records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This negates the equality operator, so the native records are compared too.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion
