@@ -53,7 +53,7 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         }
 
         /// <summary>
-        /// <para>Description: Overloaded operator returning true if the two references do not point to the same invoice item object, false if they do.</para>
+        /// <para>Description: Overloaded operator returning true if the two objects do not represent the same invoice item, false if they do.</para>
         /// </summary>
         /// <param name="pFirst">See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></param>
         /// <param name="pSecond">See <LINK telbeRen.Net.BInvoiceItem>BInvoiceItem</LINK></param>
@@ -61,9 +61,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
         [return: MarshalAs(UnmanagedType.U1)] 
         public static bool operator !=(global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pFirst, global::Sage.DALRONO.Line50.BusinessObjects.BInvoiceItem pSecond)
         {
-            // Decides on managed references only, so two wrappers of the same line still count as
-            // different.
-            return (((object) pFirst == (object) pSecond) ? 0 : 1) != 0;
+            // The negation of the equality operator, so both operators agree.
+            return !(pFirst == pSecond);
         }
 
         /// <summary>

@@ -41,12 +41,11 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 			}
 		}
 		/// <summary>
-		/// Compares references only, so two wrappers over the same native record still count as
-		/// unequal here.
+		/// Negation of ==, so the two operators never disagree.
 		/// </summary>
 		public static bool operator !=(BPurchaseOrderRecurItem pFirst, BPurchaseOrderRecurItem pSecond)
 		{
-			return (object)pFirst != (object)pSecond;
+			return !(pFirst == pSecond);
 		}
 		internal unsafe CBPurchaseOrderRecurItem* UnmanagedObject
 		{

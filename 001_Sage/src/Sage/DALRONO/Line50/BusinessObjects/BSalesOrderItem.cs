@@ -74,8 +74,8 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 		public static bool operator != (BSalesOrderItem pFirst,
                                         BSalesOrderItem pSecond)
 		{
-			// This compares only the managed references and never reads the native line records.
-			return !Object.ReferenceEquals (pFirst, pSecond);
+			// This negates the equality operator, so the native line records are compared too.
+			return !(pFirst == pSecond);
 		}
 
 		#endregion

@@ -40,11 +40,11 @@ namespace Sage.DALRONO.Line50.BusinessObjects
 			}
 		}
 		/// <summary>
-		/// Reference comparison only; separate wrappers over one native record are unequal.
+		/// Negation of ==, so the two operators never disagree.
 		/// </summary>
 		public static bool operator !=(BSalesOrderRecurItem pFirst, BSalesOrderRecurItem pSecond)
 		{
-			return (object)pFirst != (object)pSecond;
+			return !(pFirst == pSecond);
 		}
 		internal unsafe CBSalesOrderRecurItem* UnmanagedObject
 		{
