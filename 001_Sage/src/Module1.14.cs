@@ -567,13 +567,13 @@ internal partial class Module1
         uint num = (uint)(*(int*)((nint)c + 4));
         int num2;
         // A zero first pointer means the vector never allocated, and the size is 0 without reading
-        // the end word at offset 12.
+        // the last pointer at offset 8.
         if (num != 0u)
         {
             // Size is (last - first) >> 2, so elements are taken as 4 bytes wide; with first at
-            // 0x1000 and the end word at 0x1010 this gives 16 >> 2 = 4. The subtraction is done in
-            // int, so it relies on 32-bit addresses.
-            num2 = (*(int*)((nint)c + 12) - (int)num >> 2);
+            // 0x1000 and the last pointer at 0x1010 this gives 16 >> 2 = 4. The subtraction is done
+            // in int, so it relies on 32-bit addresses.
+            num2 = (*(int*)((nint)c + 8) - (int)num >> 2);
         }
         else
         {
@@ -627,9 +627,9 @@ internal partial class Module1
         int num2;
         if (num != 0u)
         {
-            // Same 4-byte element width as GetVectorASize: (end at offset 12 - first) >> 2, and 0
+            // Same 4-byte element width as GetVectorASize: (last at offset 8 - first) >> 2, and 0
             // when the first pointer is null.
-            num2 = (*(int*)((nint)c + 12) - (int)num >> 2);
+            num2 = (*(int*)((nint)c + 8) - (int)num >> 2);
         }
         else
         {
