@@ -9,8 +9,7 @@ namespace Boreas
 
         public MarshalAnsiString(string value)
         {
-            IntPtr wiframeLoggingsDirectory = new IntPtr(0);
-            m_intPtr = wiframeLoggingsDirectory;
+            m_intPtr = IntPtr.Zero;
 
             // Allocates an ANSI copy of the text on the unmanaged heap; the pointer stays valid
             // until that memory is freed with Marshal.FreeHGlobal.
